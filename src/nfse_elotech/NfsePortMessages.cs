@@ -1,3 +1,5 @@
+using proxy_elotech4;
+
 namespace nfse_elotech
 {
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -5,7 +7,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseFaixaEnvio ConsultarNfseFaixaEnvio;
+		public ConsultarNfseFaixaEnvio ConsultarNfseFaixaEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -13,7 +15,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseFaixaResposta ConsultarNfseFaixaResposta;
+		public ConsultarNfseFaixaResposta ConsultarNfseFaixaResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -21,7 +23,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.CancelarNfseEnvio CancelarNfseEnvio;
+		public CancelarNfseEnvio CancelarNfseEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -29,7 +31,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.CancelarNfseResposta CancelarNfseResposta;
+		public CancelarNfseResposta CancelarNfseResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -37,7 +39,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.EnviarLoteRpsEnvio EnviarLoteRpsEnvio;
+		public EnviarLoteRpsEnvio EnviarLoteRpsEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -45,7 +47,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.EnviarLoteRpsResposta EnviarLoteRpsResposta;
+		public EnviarLoteRpsResposta EnviarLoteRpsResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -53,7 +55,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarLoteRpsEnvio ConsultarLoteRpsEnvio;
+		public ConsultarLoteRpsEnvio ConsultarLoteRpsEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -61,7 +63,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarLoteRpsResposta ConsultarLoteRpsResposta;
+		public ConsultarLoteRpsResposta ConsultarLoteRpsResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -69,7 +71,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseRpsEnvio ConsultarNfseRpsEnvio;
+		public ConsultarNfseRpsEnvio ConsultarNfseRpsEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -77,7 +79,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseRpsResposta ConsultarNfseRpsResposta;
+		public ConsultarNfseRpsResposta ConsultarNfseRpsResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -85,7 +87,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.EnviarLoteRpsSincronoEnvio EnviarLoteRpsSincronoEnvio;
+		public EnviarLoteRpsSincronoEnvio EnviarLoteRpsSincronoEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -93,7 +95,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.EnviarLoteRpsSincronoResposta EnviarLoteRpsSincronoResposta;
+		public EnviarLoteRpsSincronoResposta EnviarLoteRpsSincronoResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -101,7 +103,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseServicoPrestadoEnvio ConsultarNfseServicoPrestadoEnvio;
+		public ConsultarNfseServicoPrestadoEnvio ConsultarNfseServicoPrestadoEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -109,7 +111,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseServicoPrestadoResposta ConsultarNfseServicoPrestadoResposta;
+		public ConsultarNfseServicoPrestadoResposta ConsultarNfseServicoPrestadoResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -117,7 +119,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.SubstituirNfseEnvio SubstituirNfseEnvio;
+		public SubstituirNfseEnvio SubstituirNfseEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -125,7 +127,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.SubstituirNfseResposta SubstituirNfseResposta;
+		public SubstituirNfseResposta SubstituirNfseResposta;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -133,7 +135,7 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseServicoTomadoEnvio ConsultarNfseServicoTomadoEnvio;
+		public ConsultarNfseServicoTomadoEnvio ConsultarNfseServicoTomadoEnvio;
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -141,6 +143,6 @@ namespace nfse_elotech
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute()]
-		public proxy_elotech4.ConsultarNfseServicoTomadoResposta ConsultarNfseServicoTomadoResposta;
+		public ConsultarNfseServicoTomadoResposta ConsultarNfseServicoTomadoResposta;
 	}
 }
